@@ -379,10 +379,10 @@ namespace ScolioRotation
             rotation.Add(9.6, 34);
             rotation.Add(10.3, 36);
             rotation.Add(11.0, 38);
-            rotation.Add(12.7, 40);
-            rotation.Add(13.7, 42);
-            rotation.Add(14.7, 44);
-            rotation.Add(14.1, 46);
+            rotation.Add(11.7, 40);
+            rotation.Add(12.7, 42);
+            rotation.Add(13.7, 44);
+            rotation.Add(14.7, 46);
             rotation.Add(15.7, 48);
             rotation.Add(16.7, 50);
             rotation.Add(17.7, 52);
@@ -1046,8 +1046,8 @@ namespace ScolioRotation
             rotation.Add(17.3, 36);
             rotation.Add(18.3, 38);
             rotation.Add(19.4, 40);
-            rotation.Add(22.7, 42);
-            rotation.Add(21.0, 44);
+            rotation.Add(21.0, 42);
+            rotation.Add(22.7, 44);
             rotation.Add(24.4, 46);
             rotation.Add(26.1, 48);
             rotation.Add(27.8, 50);

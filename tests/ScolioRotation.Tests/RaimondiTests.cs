@@ -18,6 +18,9 @@ namespace ScolioRotation.Tests
             RaimondiResult result = new Raimondi().Angle(20, 4.4);
             Assert.Equal(20, result.Angle);
             Assert.False(result.Preciosion);
+            Assert.Equal(44, new Raimondi().Angle(42, 22.0).Angle);
+            Assert.Equal(46, new Raimondi().Angle(25, 14.5).Angle);
+            Assert.Equal(42, new Raimondi().Angle(25, 12.0).Angle);
         }
 
         [Fact]
